@@ -1,0 +1,126 @@
+using System;
+using System.Windows.Forms;
+
+namespace Aufgaben_Steller
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Builds the tagged file text; order is aufgabe, losung, optional aufgabenstellung, then
+        /// loesen.
+        /// </summary>
+        private void button_erstelle_Click(object sender, EventArgs e)
+        {
+            string cecum = "";
+            bool check = false;
+            // The designer preset texts "Aufgabe" and "Lösung" count as not filled in.
+            if (textBox_aufgabe.Text != "" && textBox_loesung.Text != "" && textBox_aufgabe.Text != "Aufgabe" && textBox_loesung.Text != "Lösung")
+            {
+                cecum += "+aufgabe-" + "\r\n";
+                cecum += textBox_aufgabe.Text;
+                cecum += "-aufgabe+" + "\r\n";
+
+                cecum += "+losung-" + "\r\n";
+                cecum += textBox_loesung.Text;
+                cecum += "-losung+" + "\r\n";
+                check = true;
+            }
+            if (textBox_aufgabenstellung.Text != "")
+            {
+                cecum += "+aufgabenstellung-" + "\r\n";
+                cecum += textBox_aufgabenstellung.Text;
+                cecum += "-aufgabenstellung+" + "\r\n";
+            }
+
+            // A third choice writes "niemals", which loading maps back to the third radio button.
+            if (radioButton_nein.Checked)
+            {
+                cecum += "+loesen-false-loesen+";
+            }
+            else if (radioButton_ja.Checked)
+            {
+                cecum += "+loesen-true-loesen+";
+            }
+            else
+            {
+                cecum += "+loesen-niemals-loesen+";
+            }
+
+            if (check)
+            {
+                // Saving happens only when task and solution were filled; otherwise the built text
+                // is discarded.
+                DialogResult result = saveFileDialog1.ShowDialog();
+                TextDatei datei = new TextDatei();
+                if (result == DialogResult.OK && saveFileDialog1.FileName != "")
+                {
+                    datei.WriteFile(saveFileDialog1.FileName, cecum);
+                }
+            }
+            else
+            {
+                MessageBox.Show("Es muss mindestens die Aufgabe und die Lösung ausgefüllt sein!");
+            }
+        }
+
+        /// <summary>
+        /// Fills the form from a saved file; a missing tag gives an empty field.
+        /// </summary>
+        private void button_old_ubung_load_Click(object sender, EventArgs e)
+        {
+            DialogResult result = dialog_ubung_file.ShowDialog();
+
+            if (result == DialogResult.OK && dialog_ubung_file.FileName != "")
+            {
+                string content;
+                string path = dialog_ubung_file.FileName;
+                string loesen;
+                // TextDatei Klasse zum lesen der Übungsdatei
+                TextDatei datei = new TextDatei();
+                // einlesen in den String content
+                content = datei.ReadFile(path);
+
+                // string_b Klasse zum integrieren der Funktionen zum Analysieren von strings, integriert
+                // Text fertig machen
+                string_b lookup = new string_b(content);
+                // The file's own markers are searched with first occurrences, so a field's text
+                // containing another marker would cut it short.
+                textBox_aufgabenstellung.Text = lookup.between("+aufgabenstellung-", "-aufgabenstellung+");
+
+                string_b lookup2 = new string_b(content);
+                textBox_loesung.Text = lookup2.between("+losung-", "-losung+");
+
+                string_b lookup3 = new string_b(content);
+                // "+aufgabe-" is also the start of "+aufgabenstellung-", but the task block is
+                // written first, so the first match is the right one.
+                textBox_aufgabe.Text = lookup3.between("+aufgabe-", "-aufgabe+");
+
+                string_b lookup4 = new string_b(content);
+                loesen = lookup4.between("+loesen-", "-loesen+");
+                // Any value other than "true" or "false" selects the third radio button.
+                if (loesen == "true")
+                {
+                    radioButton_ja.Checked = true;
+                }
+                else if(loesen == "false")
+                {
+                    radioButton_nein.Checked = true;
+                }
+                else
+                {
+                    radioButton_niemals.Checked = true;
+                }
+            }
+        }
+
+        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            System.Diagnostics.Process.Start("http://download-page.example/html/dload.html");
+        }
+    }
+}
