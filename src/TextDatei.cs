@@ -3,8 +3,8 @@ using System.Text;
 using System.IO;
 
 /// <summary>
-/// Helpers for whole-file and per-line text access; the readers use Encoding.Default, the writers
-/// use StreamWriter's default UTF-8, so a round trip can change non-ASCII characters.
+/// Helpers for whole-file and per-line text access; the readers use UTF-8, the encoding of
+/// StreamWriter's default that the writers use, so a round trip keeps non-ASCII characters.
 /// </summary>
 class TextDatei
 {
@@ -18,7 +18,7 @@ class TextDatei
         if (File.Exists(sFilename))
         {
             // File Stream initialiesieren
-            StreamReader SRFile = new StreamReader(sFilename, Encoding.Default);
+            StreamReader SRFile = new StreamReader(sFilename, Encoding.UTF8);
             sLines = SRFile.ReadToEnd();
             // File schließen
             SRFile.Close();
@@ -55,7 +55,7 @@ class TextDatei
         if (File.Exists(sFilename))
         {
             // File Stream initialiesieren
-            StreamReader SRFile = new StreamReader(sFilename, Encoding.Default);
+            StreamReader SRFile = new StreamReader(sFilename, Encoding.UTF8);
 
             // Stops either at end of file or once line iLine has been read, so the last value in
             // sLine is that line.
@@ -91,7 +91,7 @@ class TextDatei
         if (File.Exists(sFilename))
         {
             // File Stream initialiesieren
-            StreamReader SRFile = new StreamReader(sFilename, Encoding.Default);
+            StreamReader SRFile = new StreamReader(sFilename, Encoding.UTF8);
             sInputFile = SRFile.ReadToEnd();
             // File schließen
             SRFile.Close();

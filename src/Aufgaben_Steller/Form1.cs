@@ -90,15 +90,15 @@ namespace Aufgaben_Steller
                 string_b lookup = new string_b(content);
                 // The file's own markers are searched with first occurrences, so a field's text
                 // containing another marker would cut it short.
-                textBox_aufgabenstellung.Text = lookup.between("+aufgabenstellung-", "-aufgabenstellung+");
+                textBox_aufgabenstellung.Text = lookup.between("+aufgabenstellung-" + "\r\n", "-aufgabenstellung+");
 
                 string_b lookup2 = new string_b(content);
-                textBox_loesung.Text = lookup2.between("+losung-", "-losung+");
+                textBox_loesung.Text = lookup2.between("+losung-" + "\r\n", "-losung+");
 
                 string_b lookup3 = new string_b(content);
                 // "+aufgabe-" is also the start of "+aufgabenstellung-", but the task block is
                 // written first, so the first match is the right one.
-                textBox_aufgabe.Text = lookup3.between("+aufgabe-", "-aufgabe+");
+                textBox_aufgabe.Text = lookup3.between("+aufgabe-" + "\r\n", "-aufgabe+");
 
                 string_b lookup4 = new string_b(content);
                 loesen = lookup4.between("+loesen-", "-loesen+");
