@@ -16,39 +16,39 @@ namespace Aufgaben_Steller
         /// </summary>
         private void button_erstelle_Click(object sender, EventArgs e)
         {
-            string cecum = "";
+            string content = "";
             bool check = false;
             // The designer preset texts "Aufgabe" and "Lösung" count as not filled in.
             if (textBox_aufgabe.Text != "" && textBox_loesung.Text != "" && textBox_aufgabe.Text != "Aufgabe" && textBox_loesung.Text != "Lösung")
             {
-                cecum += "+aufgabe-" + "\r\n";
-                cecum += textBox_aufgabe.Text;
-                cecum += "-aufgabe+" + "\r\n";
+                content += "+aufgabe-" + "\r\n";
+                content += textBox_aufgabe.Text;
+                content += "-aufgabe+" + "\r\n";
 
-                cecum += "+losung-" + "\r\n";
-                cecum += textBox_loesung.Text;
-                cecum += "-losung+" + "\r\n";
+                content += "+losung-" + "\r\n";
+                content += textBox_loesung.Text;
+                content += "-losung+" + "\r\n";
                 check = true;
             }
             if (textBox_aufgabenstellung.Text != "")
             {
-                cecum += "+aufgabenstellung-" + "\r\n";
-                cecum += textBox_aufgabenstellung.Text;
-                cecum += "-aufgabenstellung+" + "\r\n";
+                content += "+aufgabenstellung-" + "\r\n";
+                content += textBox_aufgabenstellung.Text;
+                content += "-aufgabenstellung+" + "\r\n";
             }
 
             // A third choice writes "niemals", which loading maps back to the third radio button.
             if (radioButton_nein.Checked)
             {
-                cecum += "+loesen-false-loesen+";
+                content += "+loesen-false-loesen+";
             }
             else if (radioButton_ja.Checked)
             {
-                cecum += "+loesen-true-loesen+";
+                content += "+loesen-true-loesen+";
             }
             else
             {
-                cecum += "+loesen-niemals-loesen+";
+                content += "+loesen-niemals-loesen+";
             }
 
             if (check)
@@ -59,7 +59,7 @@ namespace Aufgaben_Steller
                 TextDatei datei = new TextDatei();
                 if (result == DialogResult.OK && saveFileDialog1.FileName != "")
                 {
-                    datei.WriteFile(saveFileDialog1.FileName, cecum);
+                    datei.WriteFile(saveFileDialog1.FileName, content);
                 }
             }
             else
