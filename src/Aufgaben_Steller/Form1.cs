@@ -92,16 +92,11 @@ namespace Aufgaben_Steller
                 // containing another marker would cut it short.
                 textBox_aufgabenstellung.Text = lookup.between("+aufgabenstellung-" + "\r\n", "-aufgabenstellung+");
 
-                string_b lookup2 = new string_b(content);
-                textBox_loesung.Text = lookup2.between("+losung-" + "\r\n", "-losung+");
+                textBox_loesung.Text = lookup.between("+losung-" + "\r\n", "-losung+");
 
-                string_b lookup3 = new string_b(content);
-                // "+aufgabe-" is also the start of "+aufgabenstellung-", but the task block is
-                // written first, so the first match is the right one.
-                textBox_aufgabe.Text = lookup3.between("+aufgabe-" + "\r\n", "-aufgabe+");
+                textBox_aufgabe.Text = lookup.between("+aufgabe-" + "\r\n", "-aufgabe+");
 
-                string_b lookup4 = new string_b(content);
-                loesen = lookup4.between("+loesen-", "-loesen+");
+                loesen = lookup.between("+loesen-", "-loesen+");
                 // Any value other than "true" or "false" selects the third radio button.
                 if (loesen == "true")
                 {
