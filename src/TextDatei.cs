@@ -49,7 +49,7 @@ class TextDatei
     public string ReadLine(string sFilename, Int32 iLine)
     {
         string sLine = "";
-        Single ciLine = 0;
+        Int32 ciLine = 0;
 
         // File überprüfen ob es exestiert
         if (File.Exists(sFilename))
